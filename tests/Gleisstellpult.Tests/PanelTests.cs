@@ -52,8 +52,7 @@ public class PanelTests : IDisposable
         return string.Join("|", lines.Where(line => line != null));
     }
 
-    PictureBox[] Indicators(string name) =>
-        Enumerable.Range(1, 5).Select(n => (PictureBox)panel.Controls[name + n]).ToArray();
+    Control[] Indicators(string name) => Enumerable.Range(1, 5).Select(n => panel.Controls[name + n]).ToArray();
 
     [Fact]
     public void LoadSweepsEveryTurnoutRedThenGreen()

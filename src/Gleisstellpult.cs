@@ -2885,11 +2885,11 @@ namespace WindowsApp1
 
         public Gleisstellpult()
         {
-            Load += Form1_Load;
+            Load += Gleisstellpult_Load;
             InitializeComponent();
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Gleisstellpult_Load(object sender, EventArgs e)
         {
             SerialPort1.Close();
             SerialPort1.PortName = "com3";

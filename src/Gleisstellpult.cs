@@ -3099,14 +3099,14 @@ namespace WindowsApp1
         {
             if (sammlerG12345)
             {
-                BU5A();
+                GRUENW12345();
                 return;
             }
 
-            BU5E();
+            ROTW12345();
         }
 
-        public void BU5A()
+        public void GRUENW12345()
         {
             sammlerG12345 = false;
             GRUENW1();
@@ -3126,7 +3126,7 @@ namespace WindowsApp1
             Thread.Sleep(350);
         }
 
-        public void BU5E()
+        public void ROTW12345()
         {
             sammlerG12345 = true;
             ROTW1();
